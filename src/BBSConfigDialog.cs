@@ -561,7 +561,7 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 			);
 			return;
 		}
-		((System.Windows.Forms.TextBox)sender).Text = match.Groups[1] .ToString();
+		bbsConfig.baseUrl = match.Groups[1] .ToString();
 		// ドメイン名部分を消去する
 		bbsConfig.path = match.Groups[2] .ToString();
 
