@@ -251,9 +251,10 @@ public class BBSConfig : INotifyPropertyChanged
 	// フォルダを 掲示板のパス/name で公開する。モジュールのハンドラは外す。
 	private void appendPublicDir(StringBuilder text, string name, string dirPath)
 	{
+		string url = path_ + "/" + name;
 		text.Append("\r\n");
-		text.Append("Alias " + quote(path_ + "/" + name) + " " + quote(dirPath) + "\r\n");
-		text.Append("<Location " + quote(path_ + "/" + name) + ">\r\n");
+		text.Append("Alias " + quote(url) + " " + quote(dirPath) + "\r\n");
+		text.Append("<Location " + quote(url) + ">\r\n");
 		text.Append("\tSetHandler None\r\n");
 		text.Append("</Location>\r\n");
 		text.Append("<Directory " + quote(dirPath) + ">\r\n");
