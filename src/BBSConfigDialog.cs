@@ -15,6 +15,8 @@ namespace FastBBSConfig
 public class BBSConfigDialog : System.Windows.Forms.Form
 {
 	private BBSConfig bbsConfig;
+	// KeyUp から検証している間 true
+	private bool typing_;
 
 	private System.ComponentModel.IContainer components;
 	private System.Windows.Forms.TabControl configTabControl;
@@ -160,9 +162,11 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 		string result = "";
 		try
 		{
-			RegistryKey parent = Registry.LocalMachine.OpenSubKey(path);
-			result = (string)parent.OpenSubKey(parent.GetSubKeyNames()[0]).GetValue(name);
-			parent.Close();
+			using(RegistryKey parent = Registry.LocalMachine.OpenSubKey(path))
+			using(RegistryKey child = parent.OpenSubKey(parent.GetSubKeyNames()[0]))
+			{
+				result = (string)child.GetValue(name);
+			}
 		}
 		catch(Exception)
 		{
@@ -413,10 +417,15 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// Opens the Apache folder text as typed in Explorer through the "explore" verb.
+	/// Opens the Apache folder text as typed in Explorer through the "explore" verb. A folder that
+	/// does not exist, such as the empty text when the registry has no Apache, is not opened.
 	/// </summary>
 	private void apacheStripButton_Click(object sender, System.EventArgs e)
 	{
+		if(! Directory.Exists(apachePathTextBox.Text))
+		{
+			return;
+		}
 		ProcessStartInfo pi = new ProcessStartInfo();
 		pi.FileName = apachePathTextBox.Text;
 		pi.Verb = "explore";
@@ -551,7 +560,7 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 	private void baseUrlLabel_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		string fullUrl = (sender as System.Windows.Forms.TextBox).Text;
-		Regex baseURLRegex = new Regex(@"^(https?://(?:[\w.-]+\.)*(?:[\w.-]+)(/(?:(?:[\w.-])+/)*(?:(?:[\w.-])+)))/?$");
+		Regex baseURLRegex = new Regex(@"^(https?://(?:[\w.-]+\.)*(?:[\w.-]+)(?::\d+)?(/(?:(?:[\w.-])+/)*(?:(?:[\w.-])+)))/?$");
 		Match match = baseURLRegex.Match(fullUrl);
 		if( ! match.Success)
 		{
@@ -561,7 +570,11 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 			);
 			return;
 		}
-		bbsConfig.baseUrl = match.Groups[1] .ToString();
+		// 入力中に書き戻すと末尾の / が消え、キャレットも先頭に戻るので、欄を離れたときに書く
+		if( ! typing_)
+		{
+			bbsConfig.baseUrl = match.Groups[1] .ToString();
+		}
 		// ドメイン名部分を消去する
 		bbsConfig.path = match.Groups[2] .ToString();
 
@@ -587,7 +600,9 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 	{
 		// Every key release in a bound box or on the form re-runs all validators, so icons update
 		// while typing.
+		typing_ = true;
 		ValidateChildren();
+		typing_ = false;
 	}
 
 	private void configTabControl_SelectedIndexChanged(object sender, System.EventArgs e)

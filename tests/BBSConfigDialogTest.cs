@@ -110,8 +110,11 @@ public class BBSConfigDialogTest
 	public void validUrlSetsPathAndInvalidKeepsIt()
 	{
 		type("baseUrlTextBox", "http://example.com/forum/");
-		Assert.AreEqual("http://example.com/forum", find("baseUrlTextBox").Text);
+		// 入力中は末尾の / を残し、続けて打てる。欄を離れる (タブを替える) と消える。
+		Assert.AreEqual("http://example.com/forum/", find("baseUrlTextBox").Text);
 		Assert.AreEqual("/forum", find("pathTextBox").Text);
+		showTab(1);
+		Assert.AreEqual("http://example.com/forum", find("baseUrlTextBox").Text);
 		StringAssert.Contains("<Location \"/forum\">", config());
 		StringAssert.Contains("FastBBSBaseUrl \"http://example.com/forum\"", config());
 		Assert.AreEqual("", error("baseUrlTextBox"));
@@ -169,6 +172,10 @@ public class BBSConfigDialogTest
 	[Test]
 	public void apacheAndImagemagickFoldersNeedTheirFiles()
 	{
+		// レジストリに Apache がなく欄が空でも、フォルダを開くボタンで落ちない。
+		type("apachePathTextBox", "");
+		((ToolStrip)find("menuToolStrip")).Items["apacheStripButton"].PerformClick();
+
 		string apacheDir = Path.GetDirectoryName(Path.GetDirectoryName(makeFile("Apache/bin/Apache.exe")));
 		type("apachePathTextBox", apacheDir);
 		Assert.AreEqual("", error("apachePathTextBox"));
