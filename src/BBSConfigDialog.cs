@@ -524,8 +524,8 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 		string path = (sender as System.Windows.Forms.TextBox).Text;
 		// A folder counts as valid only when it contains bin\Apache.exe. For example, "C:\Apache"
 		// is checked as "C:\Apache\bin\Apache.exe".
-		string modPath = Path.Combine(Path.Combine(path, "bin"), "Apache.exe");
-		if( ! File.Exists(modPath))
+		string apacheExePath = Path.Combine(Path.Combine(path, "bin"), "Apache.exe");
+		if( ! File.Exists(apacheExePath))
 		{
 			errorProvider.SetError(
 			sender as System.Windows.Forms.TextBox,
@@ -557,7 +557,7 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 		);
 	}
 
-	private void baseUrlLabel_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+	private void baseUrlTextBox_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 	{
 		string fullUrl = (sender as System.Windows.Forms.TextBox).Text;
 		Regex baseURLRegex = new Regex(@"^(https?://(?:[\w.-]+\.)*(?:[\w.-]+)(?::\d+)?(/(?:(?:[\w.-])+/)*(?:(?:[\w.-])+)))/?$");
@@ -734,7 +734,7 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 		this.baseUrlLabel.Size = new System.Drawing.Size(77, 12);
 		this.baseUrlLabel.TabIndex = 0;
 		this.baseUrlLabel.Text = "掲示板の URL";
-		this.baseUrlLabel.Validating += new System.ComponentModel.CancelEventHandler(this.baseUrlLabel_Validating);
+		this.baseUrlLabel.Validating += new System.ComponentModel.CancelEventHandler(this.baseUrlTextBox_Validating);
 		//
 		// stylesheetDirPathLabel
 		//
@@ -989,7 +989,7 @@ public class BBSConfigDialog : System.Windows.Forms.Form
 		this.baseUrlTextBox.Size = new System.Drawing.Size(408, 19);
 		this.baseUrlTextBox.TabIndex = 1;
 		this.baseUrlTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyUp);
-		this.baseUrlTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.baseUrlLabel_Validating);
+		this.baseUrlTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.baseUrlTextBox_Validating);
 		//
 		// tabPage2
 		//
